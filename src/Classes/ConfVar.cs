@@ -1,0 +1,116 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using System.Globalization;
+
+namespace ZENDEZA.Classes
+{
+    /// <summary>
+    /// One parameter definition read from a line of var.txt; stringVersion holds the minimum
+    /// firmware version as text such as "2.10".
+    /// </summary>
+    class ConfVar
+    {        
+        public int id;
+        public string name;
+        public string type;
+        public int len;
+        public int param;
+        public bool update;
+
+        public string description;
+        public double Version{ get { return GetVersion(); } }
+
+        public List<byte> listByte;
+        public string stringVersion;
+        private string _value;
+        public string Value{ get { return _value; } set { _value = value; } }
+        private bool _isReadOnly;
+        public bool isReadOnly { get { return _isReadOnly; } set { _isReadOnly = value; } }
+        public ConfVar(int id, string name, string type, int len, int param)
+        {
+            this.id = id;
+            this.name = name;
+            this.type = type;
+            this.len = len;
+            this.param = param;
+            update = false;
+        }
+
+
+        public ConfVar(int id, string name, string type, int len, int param, string description)
+        {
+            this.id = id;
+            this.name = name;            
+            this.type = type;
+            this.len = len;
+            this.param = param;
+            update = false;
+            this.description = description;
+        }
+
+
+        public ConfVar(int id, string name, string type, int len, int param, string description, string stringversion)
+        {
+            this.id = id;
+            this.name = name;
+            this.type = type;
+            this.len = len;
+            this.param = param;
+            update = false;
+            this.description = description;
+            this.stringVersion = stringversion;
+        }
+
+
+        /// <summary>
+        /// Turns stringVersion into a number using only its first two dot-separated parts, e.g.
+        /// "2.10.3" becomes 2.1, so "2.10" and "2.1" compare as equal. Parsing uses the ru-RU
+        /// culture, so the dot is swapped for a comma first.
+        /// </summary>
+        public double GetVersion()
+        {
+            double version = 1.3;
+            string[] partOfString = this.stringVersion.Split(new char[] { '.' });
+            string resultString = this.stringVersion;
+            if (partOfString.Length > 1) 
+            {
+                resultString = partOfString[0] + "," + partOfString[1];
+            }
+            
+            // On a parse failure the parameter id is shown and the default 1.3 is returned, so
+            // such a parameter is still filtered as if it were version 1.3.
+            try
+            {
+                version = Convert.ToDouble(resultString, new System.Globalization.CultureInfo("ru-RU"));
+            }
+            catch(Exception)
+            {
+                MessageBox.Show(this.id.ToString());
+            }            
+            
+            return version;
+        }
+
+        /// <summary>
+        /// True only when both the major and the minor part of the given version are at least those
+        /// of stringVersion, each compared on its own; "3.0" against "2.5" is false. Malformed text
+        /// gives false.
+        /// </summary>
+        public bool MoreOrEqual (string version)
+        {
+            try
+            {
+                string[] actual_version = version.Split(new char[] { '.' });
+                string[] current_version = this.stringVersion.Split(new char[] { '.' });
+
+                if ((Convert.ToInt32(actual_version[0]) >= Convert.ToInt32(current_version[0])) && (Convert.ToInt32(actual_version[1]) >= Convert.ToInt32(current_version[1]))) return true;
+            }
+            catch(Exception)
+            {
+
+            }
+            return false;
+        }
+    }
+}
