@@ -11,7 +11,6 @@ using System.Threading;
 using System.IO;
 using Timer = System.Windows.Forms.Timer; //костыль к refactoring в mono
 using ZENDEZA.Classes;
-using ZENDEZA.AboutFunctions;
 using System.Drawing.Imaging;
 using MessageBox = System.Windows.Forms.MessageBox; //конфликт static of MessageBox-style and maps message box
 using ComboBox = System.Windows.Forms.ComboBox; // manycast with CustomComboBox

@@ -57,7 +57,7 @@ namespace ZENDEZA
                     // SaveParam then treats the run as cancelled.
                     this.frProgress.DialogResult = DialogResult.Cancel;
                     MessageBox.Show(resources.GetString("ErrorWriteParam", this.clt) + " ([" + var.name + "]=" + var.Value + ") ", resources.GetString("Warning", this.clt), MessageBoxButtons.OK);
-                    this.AddToLog(resources.GetString("ErrorWriteParam") + " [[" + var.name + "]=" + var.Value + ";  ByteList = " + var.listByte.ToString() + "] ");
+                    AddToLog(resources.GetString("ErrorWriteParam") + " [[" + var.name + "]=" + var.Value + ";  ByteList = " + var.listByte.ToString() + "] ");
                 }
                 else
                 {
@@ -83,7 +83,7 @@ namespace ZENDEZA
             catch (Exception)
             {
                 MessageBox.Show(resources.GetString("ErrorLoadParam", this.clt), resources.GetString("Warning", this.clt), MessageBoxButtons.OK);
-                this.AddToLog(resources.GetString("SaveParamToFort + ErrorLoadParam", this.clt));
+                AddToLog(resources.GetString("SaveParamToFort + ErrorLoadParam", this.clt));
             }
         }
 
@@ -101,7 +101,7 @@ namespace ZENDEZA
             catch (Exception)
             {
                 MessageBox.Show(resources.GetString("ErrorLoadParam", this.clt), resources.GetString("Warning", this.clt), MessageBoxButtons.OK);
-                this.AddToLog(resources.GetString("LoadParamFromFort ErrorLoadParam", this.clt));
+                AddToLog(resources.GetString("LoadParamFromFort ErrorLoadParam", this.clt));
             }
         }
 

@@ -885,7 +885,7 @@ namespace ZENDEZA
 
                                 if (packet_id == 1)
                                 {
-                                    UserDataProcess(packet);
+                                    ProcessUserData(packet);
                                 }
 
                                 if (packet_id == 2)

@@ -15,7 +15,6 @@ using XPTable.Models;
 using System.Xml.Serialization;
 using RalvaVik.Classes;
 using RalvaVik;
-using Serial_Port;
 using ImageComboBox;
 using System.Security.Cryptography;
 

@@ -127,7 +127,7 @@ namespace ZENDEZA.Classes
         /// Bitwise reflected CRC-8 over every byte in the list, with polynomial 0x8C, initial value
         /// 0 and no final XOR. An empty list gives 0.
         /// </summary>
-        protected byte crc_calculate(List<byte> packet)
+        public byte crc_calculate(List<byte> packet)
         {
             byte crc = 0;
             for (int i = 0; i < packet.Count; i++)
