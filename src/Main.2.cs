@@ -904,7 +904,7 @@ namespace ZENDEZA
 		private void timerReadStatus_Tick(object sender, EventArgs e)
 		{
 			ComponentResourceManager resources = new ComponentResourceManager(typeof(RalvaVik.Strings));
-			if (!((fort.ReadStatus) & (fortConf.paramList.Count > paramIndex))) return;
+			if (!((fort.ReadStatus) & (loadparam.Count >= paramIndex))) return;
             // paramIndex has already moved on by the time this runs, so the parameter still
             // awaiting a reply is at paramIndex - 1.
             ConfVar Czv = loadparam[paramIndex - 1];

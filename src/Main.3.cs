@@ -348,12 +348,13 @@ namespace ZENDEZA
 
         private void tParamGrid_CellPropertyChanged(object sender, CellEventArgs e)
         {
-            // Column 2 is the value column. An edit there marks the parameter for the next save
-            // and greys the row.
+            // Column 2 is the value column. An edit there stores the value, marks the parameter
+            // for the next save and greys the row.
             if (e.Cell.Index == 2)
             {
                 int id = Convert.ToInt32(e.Cell.Row.Cells[0].Text);
                 id = this.fortConf.FindIndex(id);
+                this.fortConf.paramList[id].Value = e.Cell.Text;
                 this.fortConf.paramList[id].update = true;
                 e.Cell.Row.BackColor = Color.FromArgb(0xde, 0xde, 0xde);
             }

@@ -152,11 +152,9 @@ namespace ZENDEZA
         private bool IsCorrectGeneral()
         {
             ResourceManager rm = new ResourceManager(typeof(RalvaVik.Strings));
-            // The terminal name limit is checked against the "EgtsVersionWarning" message text,
-            // not a message about name length.
             if (tbTerminalName.Text.Length > 12)
             {
-                System.Windows.Forms.MessageBox.Show(this, rm.GetString("EgtsVersionWarning",clt), rm.GetString("Warning", clt), MessageBoxButtons.OK);
+                System.Windows.Forms.MessageBox.Show(this, rm.GetString("TerminalNameCountChar",clt), rm.GetString("Warning", clt), MessageBoxButtons.OK);
                 return false;
             }
             if (tbTerminalPass.Text.Length > 12)
@@ -261,10 +259,9 @@ namespace ZENDEZA
                 System.Windows.Forms.MessageBox.Show(this, rm.GetString("SubscriberCountChar4", clt), rm.GetString("Warning", clt), MessageBoxButtons.OK);
                 return false;
             }
-            // Phone 5 reuses the message key of phone 1.
             if (tbPhone5.Text.Length > 16)
             {
-                System.Windows.Forms.MessageBox.Show(this, rm.GetString("SubscriberCountChar", clt), rm.GetString("Warning", clt), MessageBoxButtons.OK);
+                System.Windows.Forms.MessageBox.Show(this, rm.GetString("SubscriberCountChar5", clt), rm.GetString("Warning", clt), MessageBoxButtons.OK);
                 return false;
             }
             // A number may start with one optional '+' and must contain at least one digit. An
@@ -392,12 +389,13 @@ namespace ZENDEZA
             // 204
             temp = fortConf.Find(204);      // BitSettings1 
             // Packs four check boxes into one number, with cbGSMon in bit 0, cbWiFion in bit 1,
-            // cbWIRELESS_ON5 in bit 4 and cbWIRELESS_ON4 in bit 5. Bits 2 and 3 are left at zero
-            // by the shift of 3. For example, GSM, Wi-Fi and ON4 checked give 0b100011 = 35.
+            // cbWIRELESS_ON4 in bit 4 and cbWIRELESS_ON5 in bit 5, as SetControls reads them. Bits
+            // 2 and 3 are left at zero by the shift of 3. For example, GSM, Wi-Fi and ON4 checked
+            // give 0b010011 = 19.
             int value = 0;
-            value += Convert.ToUInt16(cbWIRELESS_ON4.Checked);
-            value <<= 1;
             value += Convert.ToUInt16(cbWIRELESS_ON5.Checked);
+            value <<= 1;
+            value += Convert.ToUInt16(cbWIRELESS_ON4.Checked);
             value <<= 3;
             value += Convert.ToUInt16(cbWiFion.Checked);
             value <<= 1;
@@ -597,12 +595,12 @@ namespace ZENDEZA
 
             // 522
             temp = fortConf.Find(522);
-            // Keeps the upper 24 bits of the value already stored for this entry and replaces only
-            // the low byte with nudMISC2_SETTINGS. For example, stored 0x12345678 with the control
-            // at 5 gives 0x12345605. The stored value must parse as an unsigned integer, or
-            // Convert.ToUInt32 throws. A control value above 255 is not masked, so it would spill
-            // into the kept upper bits.
-            temp.Value = ((Convert.ToUInt32(temp.Value) & 0xFFFFFF00) |
+            // Keeps bits 7 and up of the value already stored for this entry and replaces only
+            // the low seven bits, the ones SetControls shows, with nudMISC2_SETTINGS. For example,
+            // stored 0x12345678 with the control at 5 gives 0x12345605. The stored value must
+            // parse as an unsigned integer, or Convert.ToUInt32 throws. A control value above 127
+            // is not masked, so it would spill into the kept upper bits.
+            temp.Value = ((Convert.ToUInt32(temp.Value) & 0xFFFFFF80) |
                 Convert.ToUInt32(nudMISC2_SETTINGS.Value)).ToString();
             temp.update = true;
 

@@ -528,7 +528,9 @@ namespace ZENDEZA
                tsbConnect.Image = ImageList.Images[9];
                 ComponentResourceManager resour = new ComponentResourceManager(typeof(RalvaVik.Strings));
                 tsbConnect.ToolTipText = resour.GetString("ToConnect", clt);
-                UpdateUSBDeviceList();
+                GetDeviceList();
+                // Reads from TCP connections keep being handled while listening goes on.
+                ComPortReadTimer.Start();
             }
         }
 
@@ -593,7 +595,7 @@ namespace ZENDEZA
 
         private void toolStripButton7_Click(object sender, EventArgs e)
         {
-            UpdateUSBDeviceList();
+            GetDeviceList();
         }
 
         private void toolStripButton8_Click(object sender, EventArgs e)
@@ -729,7 +731,7 @@ namespace ZENDEZA
         {
             try
             {
-                btConnect_Click(null, null);
+                btConnect_Click(connection, null);
             }
             catch (Exception e)
             {
@@ -826,7 +828,7 @@ namespace ZENDEZA
         void ProcessNextByte(byte buf)
         {
             // This is a byte-at-a-time state machine. 0x7E starts a packet only in state 0; other
-            // bytes in state 0 are ignored. The packet's id selects the path: 1 = length, 2 =
+            // bytes in state 0 are ignored. The packet's id selects the path: 1 and 4 = length, 2 =
             // debug id then length, 3 = fixed 17-byte body. Unknown ids reset to state 0.
             if (buf == 0x7E && rcv_state == 0)
             {
@@ -844,7 +846,7 @@ namespace ZENDEZA
 
                     if (rcv_state == 2)
                     {
-                        if (packet_id == 1)
+                        if (packet_id == 1 || packet_id == 4)
                         {
                             length1 = buf;
                             packet.Add(buf);
@@ -895,6 +897,10 @@ namespace ZENDEZA
                                 if (packet_id == 3)
                                 {
                                     DebugStateProcess(packet);
+                                }
+                                if (packet_id == 4)
+                                {
+                                    Invoke(new UserDataProcessCollback(SystemDataProcess), packet);
                                 }
                                 packet.Clear();
                                 rcv_state = 0;

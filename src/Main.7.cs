@@ -281,8 +281,12 @@ namespace ZENDEZA
             // Progress is the share of bytes already sent. For example, pointer 512 of 2048 bytes
             // shows 25%.
             frProgress.lbParamName.Text = Convert.ToInt16(Convert.ToDecimal(FWare_pointer) / Convert.ToDecimal(VM.bytes.Count) * 100).ToString() + "%";
+            // As for firmware, the block is kept for resending and the retry count starts again.
+            GlobalBuf = arrayParams;
             fort.SendCommand(arrayParams);
-
+            CountAttemptsSendFile = 0;
+            timerSendFile.Stop();
+            timerSendFile.Start();
         }
 
         private void btVMLoad_Click(object sender, EventArgs e)
@@ -334,6 +338,7 @@ namespace ZENDEZA
             timerSendFile.Stop();
             timerSendFile.Enabled = true;
             timerSendFile.Start();
+            GlobalBuf = arrayParams;
             fort.SendCommand(arrayParams);
 
 
@@ -345,6 +350,7 @@ namespace ZENDEZA
             // ShowDialog blocks here until the upload ends or is cancelled.
             if (frProgress.ShowDialog() == DialogResult.Cancel)
             {
+                is_VM_Load = false;
                 timerSendFile.Stop();
                 timerSendFile.Enabled = false;
                 frProgress.progressBar1.Value = 0;
@@ -723,10 +729,10 @@ namespace ZENDEZA
             HandTranslite();
 
             SetTittle();
-            // The settings form is translated with the Main resource set.
+            // The settings form is translated with its own resource set.
             resources = new System.ComponentModel.ComponentResourceManager(typeof(Main));
 
-            ChangeLanguage("ru-RU", frSetting, resources, cInfo);
+            ChangeLanguage("ru-RU", frSetting, new System.ComponentModel.ComponentResourceManager(typeof(Setting)), cInfo);
 
             this.frProgress.Translate(conf.Language);
 
@@ -769,7 +775,7 @@ namespace ZENDEZA
 
             resources = new System.ComponentModel.ComponentResourceManager(typeof(Main));
 
-            ChangeLanguage("en", frSetting, resources, newCultureInfo);
+            ChangeLanguage("en", frSetting, new System.ComponentModel.ComponentResourceManager(typeof(Setting)), newCultureInfo);
 
             this.frProgress.Translate(conf.Language);
 

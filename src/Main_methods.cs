@@ -394,17 +394,19 @@ namespace ZENDEZA
             ComponentResourceManager resources = new ComponentResourceManager(typeof(Strings));
             frProgress.Text = resources.GetString("LoadParamsFromTerminal");
 
-            // Tab indexes are mapped to parameter groups that are not in index order. The
-            // inputs/outputs tab loads group 8, and power loads group 6.
+            // Tab indexes follow the designer's page order and are mapped to parameter groups
+            // that are not in index order. The inputs/outputs tab loads group 8, the driving
+            // style tab the eCall group 9, and power loads group 6.
             switch (tabControlMain.SelectedIndex)
             {
                 case 0: LoadParam(1); break; //general
                 case 1: LoadParam(8); break; //inputsOutputs
                 case 2: LoadParam(9); break; //eCall
-                case 3: LoadParam(4); break; //gprs
-                case 4: LoadParam(5); break; //voice
-                case 5: LoadParam(10); break; //Security
-                case 6: LoadParam(6); break; //power
+                case 3: LoadParam(9); break; //driving style (eCall)
+                case 4: LoadParam(4); break; //gprs
+                case 5: LoadParam(5); break; //voice
+                case 6: LoadParam(10); break; //Security
+                case 8: LoadParam(6); break; //power
             }
         }
         
@@ -442,17 +444,19 @@ namespace ZENDEZA
 
             // Only the general, eCall, data and voice tabs have validators. For those tabs, the
             // values are still copied into fortConf even when validation fails, but SaveParam runs
-            // only when they are correct. Index 10 is the only case that reaches SaveParamFlash.
+            // only when they are correct. Index 12, the flash page, is the only case that reaches
+            // SaveParamFlash.
             switch (tabControlMain.SelectedIndex)
             {
                 case 0: isCorrect = IsCorrectGeneral();   SaveParamGeneral(); break;//general
                 case 1: SaveParamInOut(); break; //inputsOutputs
                 case 2: isCorrect = IsCorrectECall(); SaveParamECall(); break;//eCall
-                case 3: isCorrect = IsCorrectData(); SaveParamData(); break;//gprs
-                case 4: isCorrect = IsCorrectVoice(); SaveParamVoice(); break;//voice
-                case 5: SaveParamHunting(); break;//hunting
-                case 6: SaveParamPower(); break;//power
-                case 10: SaveParamFlash(); break;
+                case 3: isCorrect = IsCorrectECall(); SaveParamECall(); break;//driving style (eCall)
+                case 4: isCorrect = IsCorrectData(); SaveParamData(); break;//gprs
+                case 5: isCorrect = IsCorrectVoice(); SaveParamVoice(); break;//voice
+                case 6: SaveParamHunting(); break;//hunting
+                case 8: SaveParamPower(); break;//power
+                case 12: SaveParamFlash(); break;
             }
 
             if (isCorrect)

@@ -1,7 +1,7 @@
 // Stand-in for LibUsbDotNet: the simulated tracker behind the USB stand-in; answers PROTOCOL.md frames on a worker thread, state open to tests.
 // Parameter 262 (hardware version) defaults to HardwareVersion "FORT-HW 01.02": a firmware file matches it when its
 // hw bytes are 0x01 at offset 393 and 0x02 at 392 (Fort112, Fort112-EG), else 0x01 at 481 and 0x02 at 480.
-// Parameter 263 (software version) defaults to "10.00"; other ids in var.txt to "" (type s) or "0".
+// Parameter 263 (software version) defaults to "10.00"; other ids in var.txt to their value in Default.frt, else "" (type s) or zeros.
 // Blocks of 277 are stored de-XORed at their address: Firmware from 0 (CRC32, length, then the file), Voice from 0x40000000.
 using System;
 using System.Collections.Concurrent;
@@ -185,8 +185,11 @@ namespace LibUsbDotNet.Main
             if (id == 262) return Encode(id, HardwareVersion);
             if (id == 263) return Encode(id, SoftwareVersion);
             if (!Types().TryGetValue(id, out var t)) return null;
-            return Encode(id, t.Key == "s" ? "" : "0");
+            try { if (defaults.TryGetValue(id, out var d)) return Encode(id, d.Replace(',', '.')); } catch (FormatException) { }
+            return t.Key == "s" ? new byte[] { 0 } : new byte[t.Key == "b" ? Math.Max(1, t.Value) : t.Key == "w" ? 2 : 4];
         }
+
+        static readonly Dictionary<int, string> defaults = new Dictionary<int, string>();
 
         static KeyValuePair<string, int> Type(int id) => Types().TryGetValue(id, out var t) ? t : new KeyValuePair<string, int>("s", 0);
 
@@ -202,6 +205,10 @@ namespace LibUsbDotNet.Main
                 if (d.Length > 3 && int.TryParse(d[0], out int id) && int.TryParse(d[3], out int len))
                     types[id] = new KeyValuePair<string, int>(d[2], len);
             }
+            string frt = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Default.frt");
+            if (File.Exists(frt))
+                foreach (var p in System.Xml.Linq.XDocument.Load(frt).Descendants("param"))
+                    defaults[(int)p.Attribute("Id")] = (string)p.Attribute("Value");
             return types;
         }
 
