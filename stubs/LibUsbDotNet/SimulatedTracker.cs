@@ -207,8 +207,12 @@ namespace LibUsbDotNet.Main
             }
             string frt = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Default.frt");
             if (File.Exists(frt))
-                foreach (var p in System.Xml.Linq.XDocument.Load(frt).Descendants("param"))
-                    defaults[(int)p.Attribute("Id")] = (string)p.Attribute("Value");
+            {
+                var xml = new System.Xml.XmlDocument();
+                xml.Load(frt);
+                foreach (System.Xml.XmlNode p in xml.GetElementsByTagName("param"))
+                    defaults[int.Parse(p.Attributes["Id"].Value)] = p.Attributes["Value"].Value;
+            }
             return types;
         }
 

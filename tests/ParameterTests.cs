@@ -1,0 +1,77 @@
+using System.Linq;
+using System.Windows.Forms;
+using LibUsbDotNet.Main;
+using XPTable.Events;
+using XPTable.Models;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>Reading the parameters from the tracker and writing them back.</summary>
+    public class ParameterTests
+    {
+        [Fact]
+        public void ReadAllFillsTheControlsAndTheGrid()
+        {
+            using (App app = new App())
+            {
+                SimulatedTracker.SetValue(5, "apn.example");
+                SimulatedTracker.SetValue(185, "17");
+                app.ConnectUsb();
+                Assert.Equal(true, app.Call("IsOpen"));
+                app.Press("toolStripButton4");
+                Assert.Equal("apn.example", app.Get<TextBox>("tbAPN").Text);
+                Assert.Equal(17m, app.Get<NumericUpDown>("nudMaxDaySmsCount").Value);
+                Row row = app.Get<TableModel>("tmParam").Rows.Cast<Row>().First(r => r.Cells[0].Text == "5");
+                Assert.Equal("apn.example", row.Cells[2].Text);
+            }
+        }
+
+        [Fact]
+        public void WriteSendsEveryControlAndOffersTheReset()
+        {
+            using (App app = new App())
+            {
+                app.ConnectUsb();
+                app.Press("toolStripButton6");
+                app.Get<TextBox>("tbAPN").Text = "my.apn";
+                app.Get<NumericUpDown>("nudMaxDaySmsCount").Value = 33;
+                app.Get<CheckBox>("cbWiFion").Checked = true;
+                app.Get<CheckBox>("cbWIRELESS_ON4").Checked = true;
+                app.Press("btnSaveToDevice");
+                Assert.Equal("my.apn", SimulatedTracker.GetValue(5));
+                Assert.Equal("33", SimulatedTracker.GetValue(185));
+                Assert.Equal(0x10 | 0x02, int.Parse(SimulatedTracker.GetValue(204)) & 0x32);
+                Assert.Contains(app.Messages, m => m.Contains(app.Text("ApplyParam")));
+            }
+        }
+
+        [Fact]
+        public void TooLongApnIsRefusedAndNothingIsWritten()
+        {
+            using (App app = new App())
+            {
+                app.ConnectUsb();
+                app.Get<TextBox>("tbAPN").Text = new string('a', 33);
+                app.Press("btnSaveToDevice");
+                Assert.Contains(app.Messages, m => m.Contains(app.Text("PointUssdPasswordCountChar")));
+                Assert.False(SimulatedTracker.Params.ContainsKey(5));
+            }
+        }
+
+        [Fact]
+        public void GridEditIsWritten()
+        {
+            using (App app = new App())
+            {
+                app.ConnectUsb();
+                Table grid = app.Get<Table>("tParamGrid");
+                Row row = app.Get<TableModel>("tmParam").Rows.Cast<Row>().First(r => r.Cells[0].Text == "186");
+                row.Cells[2].Text = "42";
+                app.Call("tParamGrid_CellPropertyChanged", grid, new CellEventArgs(row.Cells[2], row.Index, 2));
+                app.Press("btSaveParam");
+                Assert.Equal("42", SimulatedTracker.GetValue(186));
+            }
+        }
+    }
+}

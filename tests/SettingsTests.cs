@@ -1,0 +1,64 @@
+using System.ComponentModel;
+using System.Globalization;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+using ZENDEZA;
+using ZENDEZA.Classes;
+
+namespace Tests
+{
+    /// <summary>Language and settings kept in the settings file across starts.</summary>
+    public class SettingsTests
+    {
+        [Fact]
+        public void EnglishStaysAfterRestart()
+        {
+            CultureInfo ui = Thread.CurrentThread.CurrentUICulture;
+            ComponentResourceManager resources = new ComponentResourceManager(typeof(Main));
+            try
+            {
+                using (App app = new App())
+                    app.Get<ToolStripMenuItem>("toolStripMenuItem2").PerformClick();
+                using (App app = new App())
+                {
+                    Assert.Equal("en", app.Get<Config>("conf").Language);
+                    Assert.Equal(resources.GetString("tabPage5.Text", new CultureInfo("en")), app.Get<TabPage>("tabPage5").Text);
+                    app.Get<ToolStripMenuItem>("toolStripMenuItem1").PerformClick();
+                    Assert.Equal(resources.GetString("tabPage5.Text", new CultureInfo("ru-RU")), app.Get<TabPage>("tabPage5").Text);
+                }
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentUICulture = ui;
+            }
+            using (App app = new App())
+                Assert.Equal("ru-RU", app.Get<Config>("conf").Language);
+        }
+
+        [Fact]
+        public void SettingsDialogValuesAreKept()
+        {
+            int before;
+            using (App app = new App())
+            {
+                before = app.Get<Config>("conf").RepeatInterval;
+                app.Dialog = f =>
+                {
+                    App.Field<NumericUpDown>(f, "nudPeriod").Value = 500;
+                    App.Field<NumericUpDown>(f, "nudIteration").Value = 2;
+                    f.Hide();
+                };
+                app.Press("toolStripButton1");
+            }
+            using (App app = new App())
+            {
+                Setting setting = app.Get<Setting>("frSetting");
+                Assert.Equal(500m, setting.nudPeriod.Value);
+                Assert.Equal(2m, setting.nudIteration.Value);
+                app.Get<Config>("conf").RepeatInterval = before;
+                app.Get<Config>("conf").Save();
+            }
+        }
+    }
+}
