@@ -142,7 +142,7 @@ namespace ZENDEZA
 
         /// <summary>
         /// Connects to the device chosen in the list, or disconnects when connected. A connection
-        /// that closes calls this with itself as sender; only the current one disconnects.
+        /// that closes calls this with itself as sender; only the current, open one disconnects.
         /// </summary>
         private void btConnect_Click(object sender, EventArgs e)
         {
@@ -151,7 +151,7 @@ namespace ZENDEZA
                 Invoke(new EventHandler(btConnect_Click), sender, e);
                 return;
             }
-            if (sender is IConnection && sender != CurrentTCPConnection) return;
+            if (sender is IConnection && (sender != CurrentTCPConnection || !IsOpen())) return;
             if (IsOpen())
             {
                 PortClose();

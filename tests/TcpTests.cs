@@ -5,6 +5,7 @@ using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using LibUsbDotNet.Main;
+using XF;
 using Xunit;
 
 namespace Tests
@@ -62,6 +63,8 @@ namespace Tests
                     app.Press("tsbStartTCP");
                     Assert.DoesNotContain("#tracker1", devices.Items.Cast<object>());
                 }
+                // The program drops the closed connection while its window is still there.
+                Assert.True(app.WaitUntil(() => app.Get<List<IConnection>>("ConnList").Count == 0));
             }
         }
     }
