@@ -58,7 +58,8 @@ namespace Tests
                     new Thread(() => Answer(client.GetStream())) { IsBackground = true }.Start();
                     app.Press("tsbConnect");
                     Assert.Equal(true, app.Call("IsOpen"));
-                    app.Call("LoadParam", 6);
+                    app.Get<TabControl>("tabControlMain").SelectedIndex = 8;
+                    app.Press("toolStripButton2");
                     Assert.Equal(12m, app.Get<NumericUpDown>("nudPowerNormal").Value);
                     app.Press("tsbStartTCP");
                     Assert.DoesNotContain("#tracker1", devices.Items.Cast<object>());
