@@ -53,6 +53,17 @@ namespace Tests
             }
         }
 
+        [Fact]
+        public void FlashFormatIsAcknowledged()
+        {
+            using (App app = new App())
+            {
+                app.ConnectUsb();
+                app.Press("btFormatFlash");
+                Assert.True(app.WaitUntil(() => app.Messages.Any(m => m.Contains(app.Text("FormatComlite")))));
+            }
+        }
+
         private static string VoiceXml(int sampleRate)
         {
             string dir = Folder();
