@@ -119,7 +119,6 @@ namespace ZENDEZA
             TCPPort.Text = conf.TCPport.ToString();
             GetDeviceList();
             if (toolStripcbDivice.Items.Contains(conf.Port)) toolStripcbDivice.SelectedItem = conf.Port;
-            IsEnableEGControl = false;
             SetLoaded(false);
             if (conf.Language == "en") ToEn();
             SetTittle();
@@ -180,7 +179,6 @@ namespace ZENDEZA
             toolStripcbDivice.Enabled = false;
             tsbConnect.Image = ImageList.Images[10];
             lastDevice = toolStripcbDivice.Text;
-            ComPortReadTimer.Start();
             SetTittle();
         }
 

@@ -491,7 +491,6 @@ namespace ZENDEZA
         {
             try
             {
-                ComPortReadTimer.Stop();
                 if (tsbStartTCP.Checked)
                 {
                     CurrentTCPConnection.CloseAsync();
@@ -529,8 +528,6 @@ namespace ZENDEZA
                 ComponentResourceManager resour = new ComponentResourceManager(typeof(RalvaVik.Strings));
                 tsbConnect.ToolTipText = resour.GetString("ToConnect", clt);
                 GetDeviceList();
-                // Reads from TCP connections keep being handled while listening goes on.
-                ComPortReadTimer.Start();
             }
         }
 

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -34,7 +35,7 @@ namespace Tests
 
         private void AnswerMessageBoxes()
         {
-            foreach (Form f in new List<Form>(Application.OpenForms.Cast()))
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
             {
                 if (!f.Visible || f == Form) continue;
                 if (f.GetType().Name != "MessageBoxForm")
@@ -71,11 +72,6 @@ namespace Tests
         {
             FieldInfo fi = typeof(Main).GetField(field, BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public);
             return (T)fi.GetValue(fi.IsStatic ? null : Form);
-        }
-
-        public void Set(string field, object value)
-        {
-            typeof(Main).GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(Form, value);
         }
 
         public bool WaitUntil(Func<bool> condition, int ms = 15000)
@@ -129,14 +125,6 @@ namespace Tests
             Form.Close();
             Form.Dispose();
             Pump(50);
-        }
-    }
-
-    internal static class FormCollectionExtensions
-    {
-        public static IEnumerable<Form> Cast(this FormCollection forms)
-        {
-            foreach (Form f in forms) yield return f;
         }
     }
 }
