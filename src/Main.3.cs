@@ -395,10 +395,10 @@ namespace ZENDEZA
             this.frProgress.progressBar1.Maximum = Math.Max(0, this.toSaveConf.Count - 1);
             this.fort.WriteStatus = true;
             // SaveNextRow is called before ShowDialog. With nothing to save it finishes
-            // immediately and closes the form, so the dialog is shown on a form that has already
-            // been closed.
+            // immediately, and no dialog is shown.
             this.SaveNextRow();
-            this.frProgress.ShowDialog(this);
+            if (this.toSaveConf.Count > 0)
+                this.frProgress.ShowDialog(this);
             if (this.frProgress.DialogResult == DialogResult.Cancel)
             {
                 this.StopProgress();
@@ -471,7 +471,7 @@ namespace ZENDEZA
                 this.fort.WriteStatus = false;
                 this.toSaveConf.Clear();
                 this.frProgress.DialogResult = DialogResult.OK;
-                this.frProgress.Close();
+                this.frProgress.Hide();
                 this.IsLoaded = true;
                 this.btnSaveToDevice.Enabled = true;
                 this.ShowDialogNoValidParam();
@@ -507,6 +507,8 @@ namespace ZENDEZA
             this.cbOutPort1.SelectedIndex = 0;
             this.cbOutPort2.SelectedIndex = 0;
             this.cbOutPort3.SelectedIndex = 0;
+            this.cbOnewire_Mask.SelectedIndex = 0;
+            this.cbParkingDetectionMode.SelectedIndex = 0;
             this.cbRS485Mode.SelectedIndex = 0;
             this.cbMode232.SelectedIndex = 0;
             this.cbCurrentRoute.SelectedIndex = 0;
@@ -516,6 +518,16 @@ namespace ZENDEZA
             this.cboxPortECall.SelectedIndex = 0;
             this.cbPowerMode.SelectedIndex = 0;
             this.cb8021authType.SelectedIndex = 0;
+            this.cbOutgoingCallButtonPin.SelectedIndex = 0;
+            this.cbCallCompletionButtonPin.SelectedIndex = 0;
+            this.cbIncVolumeButtonPin.SelectedIndex = 0;
+            this.cbDecVolumeButtonPin.SelectedIndex = 0;
+            this.cbERA_BUTTON_PIN.SelectedIndex = 0;
+            this.cbADD_BUTTON_PIN.SelectedIndex = 0;
+            this.cbMUTE_OUTPUT_PIN.SelectedIndex = 0;
+            this.cbSWITCH_OUTPUT_PIN.SelectedIndex = 0;
+            this.cbSmoothBaseSensor1.SelectedIndex = 0;
+            this.cbSmoothBaseSensor2.SelectedIndex = 0;
         }
     }
 }

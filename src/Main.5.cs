@@ -626,7 +626,7 @@ namespace ZENDEZA
             temp.Value = cbParkingDetectionMode.SelectedIndex.ToString();
             temp.update = true;
 
-            // Entries 8 through 18 get their values here without setting update. The loop below
+            // Entries 8 through 19 get their values here without setting update. The loop below
             // sets update on all of them in one pass, so an entry that is added to this range must
             // stay inside it or set update itself.
             temp = fortConf.Find(8);
@@ -667,8 +667,8 @@ namespace ZENDEZA
 
 
 
-            // Присвоить обновление для параметров с индексами 8 - 18
-            for (int i = 8; i < 19; i++)
+            // Присвоить обновление для параметров с индексами 8 - 19
+            for (int i = 8; i <= 19; i++)
             {
                 temp = fortConf.Find(i);
                 temp.update = true;

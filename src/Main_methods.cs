@@ -406,6 +406,7 @@ namespace ZENDEZA
                 case 4: LoadParam(4); break; //gprs
                 case 5: LoadParam(5); break; //voice
                 case 6: LoadParam(10); break; //Security
+                case 7: LoadParam(1); break; //orientation (general)
                 case 8: LoadParam(6); break; //power
             }
         }
@@ -455,6 +456,7 @@ namespace ZENDEZA
                 case 4: isCorrect = IsCorrectData(); SaveParamData(); break;//gprs
                 case 5: isCorrect = IsCorrectVoice(); SaveParamVoice(); break;//voice
                 case 6: SaveParamHunting(); break;//hunting
+                case 7: isCorrect = IsCorrectGeneral(); SaveParamGeneral(); break;//orientation (general)
                 case 8: SaveParamPower(); break;//power
                 case 12: SaveParamFlash(); break;
             }

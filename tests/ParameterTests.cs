@@ -46,6 +46,27 @@ namespace Tests
             }
         }
 
+        /// <summary>A write with nothing to send ends without its dialog, and later writes work.</summary>
+        [Fact]
+        public void EmptyWriteThenTabWritesSendTheTcpFlagAndTheOrientation()
+        {
+            using (App app = new App())
+            {
+                app.ConnectUsb();
+                app.Press("btSaveParam");
+                Assert.Contains(app.Messages, m => m.Contains(app.Text("ApplyParam")));
+                TabControl tabs = app.Get<TabControl>("tabControlMain");
+                tabs.SelectedIndex = 4;
+                app.Get<CheckBox>("cbTCP").Checked = false;
+                app.Press("toolStripButton5");
+                Assert.Equal("0", SimulatedTracker.GetValue(19));
+                tabs.SelectedIndex = 7;
+                app.Press("button11");
+                app.Press("toolStripButton5");
+                Assert.Equal("1", SimulatedTracker.GetValue(531));
+            }
+        }
+
         [Fact]
         public void TooLongApnIsRefusedAndNothingIsWritten()
         {
