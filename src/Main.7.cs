@@ -739,6 +739,7 @@ namespace ZENDEZA
             // Перебираем Toolstrip 
             foreach (ToolStripItem z in toolStrip1.Items)
             {
+                if (z is ToolStripControlHost) continue; // the port box and device list keep their text
                 z.Text = resources.GetString(z.Name + ".Text", cInfo);
                 z.ToolTipText = resources.GetString(z.Name + ".ToolTipText", cInfo);
             }
@@ -760,6 +761,7 @@ namespace ZENDEZA
             // Перебираем Toolstrip 
             foreach (ToolStripItem z in toolStrip1.Items)
             {
+                if (z is ToolStripControlHost) continue; // the port box and device list keep their text
                 z.Text = resources.GetString(z.Name + ".Text", newCultureInfo);
                 // This assignment also overwrites the form title on each item. SetTittle runs
                 // afterwards.

@@ -37,6 +37,30 @@ namespace Tests
         }
 
         [Fact]
+        public void PortAndDeviceStayAfterSwitchingToEnglish()
+        {
+            CultureInfo ui = Thread.CurrentThread.CurrentUICulture;
+            try
+            {
+                using (App app = new App())
+                {
+                    app.Get<ToolStripTextBox>("TCPPort").Text = "16521";
+                    app.Get<ToolStripMenuItem>("toolStripMenuItem2").PerformClick();
+                }
+                using (App app = new App())
+                {
+                    Assert.Equal("16521", app.Get<ToolStripTextBox>("TCPPort").Text);
+                    Assert.Equal("Tracker1", app.Get<ToolStripComboBox>("toolStripcbDivice").SelectedItem);
+                    app.Get<ToolStripMenuItem>("toolStripMenuItem1").PerformClick();
+                }
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentUICulture = ui;
+            }
+        }
+
+        [Fact]
         public void SettingsDialogValuesAreKept()
         {
             int before;
