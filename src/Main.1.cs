@@ -82,7 +82,6 @@ namespace ZENDEZA
         public Main()
         {
             InitializeComponent();
-            frProgress = new frProgress();
         }
 
         private int SelectedOrientation
@@ -96,6 +95,7 @@ namespace ZENDEZA
             conf = Config.Load();
             clt = new CultureInfo(conf.Language);
             frSetting = new Setting(conf.Language);
+            frProgress = new frProgress(); // after Setting, which sets the thread's UI culture
             frSetting.nudPeriod.Value = conf.RepeatInterval;
             frSetting.nudIteration.Value = conf.RepeatIteration;
             frSetting.nudPeriodTcp.Value = conf.RepeatIntervalTCP;

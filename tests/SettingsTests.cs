@@ -20,10 +20,12 @@ namespace Tests
             {
                 using (App app = new App())
                     app.Get<ToolStripMenuItem>("toolStripMenuItem2").PerformClick();
+                Thread.CurrentThread.CurrentUICulture = ui;
                 using (App app = new App())
                 {
                     Assert.Equal("en", app.Get<Config>("conf").Language);
                     Assert.Equal(resources.GetString("tabPage5.Text", new CultureInfo("en")), app.Get<TabPage>("tabPage5").Text);
+                    Assert.Equal("Status", App.Field<GroupBox>(app.Get<frProgress>("frProgress"), "groupBox1").Text);
                     app.Get<ToolStripMenuItem>("toolStripMenuItem1").PerformClick();
                     Assert.Equal(resources.GetString("tabPage5.Text", new CultureInfo("ru-RU")), app.Get<TabPage>("tabPage5").Text);
                 }
