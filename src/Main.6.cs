@@ -528,6 +528,7 @@ namespace ZENDEZA
                 ComponentResourceManager resour = new ComponentResourceManager(typeof(RalvaVik.Strings));
                 tsbConnect.ToolTipText = resour.GetString("ToConnect", clt);
                 GetDeviceList();
+                SetTittle();
             }
         }
 

@@ -58,6 +58,18 @@ namespace Tests
         }
 
         [Fact]
+        public void CaptionNamesTheDeviceOnlyWhileConnected()
+        {
+            using (App app = new App())
+            {
+                app.ConnectUsb();
+                Assert.EndsWith(" - Tracker1", app.Form.Text);
+                app.Press("tsbConnect");
+                Assert.DoesNotContain("Tracker1", app.Form.Text);
+            }
+        }
+
+        [Fact]
         public void StateRequestFillsThePageAndMissingCanClearsItsBoxes()
         {
             using (App app = new App())
