@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Globalization;
 using System.IO;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using FM_Scrutiny;
 using LibUsbDotNet.Main;
@@ -300,8 +301,18 @@ namespace ZENDEZA
                 DebugLineAdd(taskName, level, msg, Color.Black, Color.White);
             }
             AllPacketsCountLabel.Text = AllPacketsCount.ToString();
-            CRCErrCLabel.Text = CRCErrorCount.ToString();
-            BadLengthErrLabel.Text = BadLengthErrorCount.ToString();
+            // The error labels keep their caption and show the count after it.
+            CRCErrCLabel.Text = Regex.Replace(CRCErrCLabel.Text, @"\d+$", CRCErrorCount.ToString());
+            BadLengthErrLabel.Text = Regex.Replace(BadLengthErrLabel.Text, @"\d+$", BadLengthErrorCount.ToString());
+        }
+
+        /// <summary>Sends the first of RecCount records; each 256 ack then sends the next.</summary>
+        private void ActionButton_Click(object sender, EventArgs e)
+        {
+            RecWritedLabel.Text = "0";
+            SendBBRecord();
+            bbToSend = (int)RecCount.Value - 1;
+            RecWritedLabel.Text = "1";
         }
 
         private void DebugLineAdd(string task, string type, string msg, Color fore, Color back)

@@ -924,6 +924,7 @@ namespace ZENDEZA
             resources.ApplyResources(this.ActionButton, "ActionButton");
             this.ActionButton.Name = "ActionButton";
             this.ActionButton.UseVisualStyleBackColor = true;
+            this.ActionButton.Click += new System.EventHandler(this.ActionButton_Click);
             // 
             // BadLabel
             // 
@@ -1180,6 +1181,11 @@ namespace ZENDEZA
             resources.ApplyResources(this.StatusPollPeriod, "StatusPollPeriod");
             this.StatusPollPeriod.Maximum = new decimal(new int[] {
             3600,
+            0,
+            0,
+            0});
+            this.StatusPollPeriod.Minimum = new decimal(new int[] {
+            1,
             0,
             0,
             0});

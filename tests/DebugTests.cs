@@ -46,7 +46,24 @@ namespace Tests
                 Assert.Equal(3, rows.Count);
                 Assert.Equal("hello", rows[0].Cells[3].Text);
                 Assert.StartsWith("0;0;", rows[1].Cells[3].Text);
-                Assert.Equal("1", app.Get<Label>("CRCErrCLabel").Text);
+                Assert.Equal("Ошибок CRC: 1", app.Get<Label>("CRCErrCLabel").Text);
+            }
+        }
+
+        [Fact]
+        public void SendRecordsSendsRecCountRecords()
+        {
+            using (App app = new App())
+            {
+                app.ConnectUsb();
+                app.Get<NumericUpDown>("RecCount").Value = 4;
+                app.Get<NumericUpDown>("RecSize").Value = 8;
+                app.Press("ActionButton");
+                Label sent = app.Get<Label>("RecWritedLabel");
+                Assert.True(app.WaitUntil(() => sent.Text == "4"));
+                app.Pump(300);
+                Assert.Equal(4, SimulatedTracker.Frames.Count(f => f[4] == 0xC0 && f[5] == 129 && f.Length == 8 + 7));
+                Assert.Equal("4", sent.Text);
             }
         }
     }
