@@ -3,7 +3,7 @@
 // hw bytes are 0x01 at offset 393 and 0x02 at 392 (Fort112, Fort112-EG), else 0x01 at 481 and 0x02 at 480.
 // Parameter 263 (software version) defaults to "10.00"; other ids in var.txt to their value in Default.frt, else "" (type s) or zeros.
 // Blocks of 277 are stored de-XORed at their address: Firmware from 0 (CRC32, length, then the file), Voice from 0x40000000.
-// A write of 129 that is not its 2-byte parameter is a black box record (SendBBRecord): acknowledged as 256 (C1 00), kept in Frames only.
+// A write of 129 whose length is not its parameter's in var.txt is a black box record (SendBBRecord): acknowledged as 256 (C1 00), kept in Frames only.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -147,7 +147,7 @@ namespace LibUsbDotNet.Main
                 case 279: Voice.Clear(); reply.Add(0); break;
                 case 259: reply.Add(0); break;
                 case 0x10F: case 0x11C: break;
-                case 129 when value.Length != 2: reply = new List<byte> { 0xC1, 0 }; break;
+                case 129 when value.Length != Type(id).Value: reply = new List<byte> { 0xC1, 0 }; break;
                 default: Params[id] = value; break;
             }
             return Frame(1, reply);
