@@ -171,10 +171,9 @@ namespace ZENDEZA
             this.NextRow = false;
             this.timerGetSerialPorts.Enabled = true;
             this.loadparam = this.fortConf.GetLoadList(param);
-            // The list is sorted by version string, ordinal-culture aside, so the run can stop at
-            // the first parameter newer than the firmware, since SetNextRow ends on the first one
-            // it cannot read.
-            this.loadparam = this.loadparam.OrderBy<ConfVar, string>(t => t.stringVersion).ToList<ConfVar>();
+            // The list is sorted by version, so the run can stop at the first parameter newer than
+            // the firmware, since SetNextRow ends on the first one it cannot read.
+            this.loadparam = this.loadparam.OrderBy<ConfVar, System.Version>(t => t.Version).ToList<ConfVar>();
             if (!this.fortConf.IsEg)
             {
                 // On non-EG devices the ERA parameters are removed before the progress maximum is
@@ -208,7 +207,7 @@ namespace ZENDEZA
 
         private void VersionInterface()
         {
-            if (this.fortConf.Version >= 1.5)
+            if (this.fortConf.Version >= new System.Version(1, 5))
             {
                 this.groupBox6.Visible = true;
             }

@@ -89,14 +89,10 @@ namespace ZENDEZA
                         // between 'Z' and 'a', such as '_' and '^'. Example: "2.15b" splits into
                         // "2.15" and "".
                         string[] versionSplits = System.Text.RegularExpressions.Regex.Split(confvar.Value, @"[a-zA-z ]");
-                        // The dot becomes a comma because the parse below uses ru-RU, whose
-                        // decimal separator is ','. This keeps the result independent of the
-                        // user's culture, so "2.15" becomes "2,15" and parses to 2.15. A part with
-                        // two dots, such as "2.1.5", fails to parse.
-                        versionSplits[0] = versionSplits[0].Replace(".", ",");
-                        // fortConf.Version is a double, so two versions compare numerically: "2.9"
-                        // gives 2.9, which is greater than "2.15" giving 2.15.
-                        fortConf.Version = System.Convert.ToDouble(versionSplits[0], new System.Globalization.CultureInfo("ru-RU"));
+                        // The first two dot-separated parts are whole numbers, as in ConfVar, so
+                        // "2.15" ranks above "2.9" and "2" is 2.0.
+                        string[] versionParts = versionSplits[0].Split('.');
+                        fortConf.Version = new System.Version(System.Convert.ToInt32(versionParts[0]), versionParts.Length > 1 ? System.Convert.ToInt32(versionParts[1]) : 0);
                         fortConf.VersionString = confvar.Value;
                         break;
                     case 264:

@@ -60,13 +60,13 @@ namespace ZENDEZA
                     {
                         if (attr.Name == "lat")
                         {
-                            msg.lat = (float)(float.Parse(attr.Value));
+                            msg.lat = (float)(float.Parse(attr.Value, System.Globalization.CultureInfo.InvariantCulture));
                             // Degrees are stored as radians; 0.017453292 is pi/180.
                             msg.lat *= 0.017453292F;
                         }
                         if (attr.Name == "lon")
                         {
-                            msg.lon = (float)(float.Parse(attr.Value));
+                            msg.lon = (float)(float.Parse(attr.Value, System.Globalization.CultureInfo.InvariantCulture));
                             msg.lon *= 0.017453292F;
                         }
                         if (attr.Name == "radius") msg.radius = (byte)(Convert.ToByte(attr.Value));
@@ -88,9 +88,8 @@ namespace ZENDEZA
 
             foreach (TVoiceMsg msg in voiceMsgs)
             {
-                // A message with no prefix attribute has a null prefix_file, not an empty string,
-                // so it is not caught by this check.
-                if (msg.prefix_file == "")
+                // A message with no prefix attribute, or an empty one, has no prefix.
+                if (string.IsNullOrEmpty(msg.prefix_file))
                 {
                     msg.prefix_id = 255;
                     continue;
@@ -151,7 +150,8 @@ namespace ZENDEZA
                     msg.addr = addr;
                     FileInfo f = new FileInfo(filename);
                     string path = f.Directory.FullName;
-                    NAudio.Wave.WaveFileReader wav = new NAudio.Wave.WaveFileReader(path+"\\"+msg.voice_file);
+                    using (NAudio.Wave.WaveFileReader wav = new NAudio.Wave.WaveFileReader(path+"\\"+msg.voice_file))
+                    {
                     // проверка формата файла
                     if (wav.WaveFormat.SampleRate != 8000) return "Файл " + msg.voice_file + " имеет неверный формат (д.б. 8кГц)";
                     if (wav.WaveFormat.BitsPerSample != 16) return "Файл " + msg.voice_file + " имеет неверный формат (д.б. 16 бит)";
@@ -179,6 +179,7 @@ namespace ZENDEZA
                             bytes.Add(0);
                         }
                         addr = addr + 2;
+                    }
                     }
                 }
             }

@@ -17,6 +17,10 @@ namespace Tests
             {
                 SimulatedTracker.SetValue(5, "apn.example");
                 SimulatedTracker.SetValue(185, "17");
+                // Firmware 2.10 is newer than 2.5, so parameter 547 of version 2.5 is read too.
+                SimulatedTracker.SetValue(263, "2.10");
+                SimulatedTracker.SetValue(547, "7");
+                app.Dialog = f => { if (f is ZENDEZA.frListNoValidParam) f.Close(); };
                 app.ConnectUsb();
                 Assert.Equal(true, app.Call("IsOpen"));
                 app.Press("toolStripButton4");
@@ -24,6 +28,7 @@ namespace Tests
                 Assert.Equal(17m, app.Get<NumericUpDown>("nudMaxDaySmsCount").Value);
                 Row row = app.Get<TableModel>("tmParam").Rows.Cast<Row>().First(r => r.Cells[0].Text == "5");
                 Assert.Equal("apn.example", row.Cells[2].Text);
+                Assert.Equal("7", app.Get<TableModel>("tmParam").Rows.Cast<Row>().First(r => r.Cells[0].Text == "547").Cells[2].Text);
             }
         }
 
@@ -90,8 +95,12 @@ namespace Tests
                 Row row = app.Get<TableModel>("tmParam").Rows.Cast<Row>().First(r => r.Cells[0].Text == "186");
                 row.Cells[2].Text = "42";
                 app.Call("tParamGrid_CellPropertyChanged", grid, new CellEventArgs(row.Cells[2], row.Index, 2));
+                Row negative = app.Get<TableModel>("tmParam").Rows.Cast<Row>().First(r => r.Cells[0].Text == "217");
+                negative.Cells[2].Text = "-2";
+                app.Call("tParamGrid_CellPropertyChanged", grid, new CellEventArgs(negative.Cells[2], negative.Index, 2));
                 app.Press("btSaveParam");
                 Assert.Equal("42", SimulatedTracker.GetValue(186));
+                Assert.Equal("-2", SimulatedTracker.GetValue(217));
             }
         }
     }

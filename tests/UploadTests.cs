@@ -1,5 +1,7 @@
+using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using LibUsbDotNet.Main;
 using NAudio.Wave;
@@ -71,8 +73,8 @@ namespace Tests
                 using (WaveFileWriter w = new WaveFileWriter(Path.Combine(dir, name), new WaveFormat(sampleRate, 16, 1)))
                     w.Write(Enumerable.Range(0, 900).Select(i => (byte)(i + name[0])).ToArray(), 0, 900);
             string xml = Path.Combine(dir, "voice.xml");
-            File.WriteAllText(xml, "<messages><voice lat=\"55\" lon=\"37\" radius=\"10\" dir=\"ff\" route_mask=\"ff\" voice_file=\"a.wav\" prefix=\"\"/>" +
-                "<voice lat=\"56\" lon=\"38\" radius=\"10\" dir=\"ff\" route_mask=\"ff\" voice_file=\"b.wav\" prefix=\"\"/></messages>");
+            File.WriteAllText(xml, "<messages><voice lat=\"55.5\" lon=\"37\" radius=\"10\" dir=\"ff\" route_mask=\"ff\" voice_file=\"a.wav\" prefix=\"\"/>" +
+                "<voice lat=\"56\" lon=\"38\" radius=\"10\" dir=\"ff\" route_mask=\"ff\" voice_file=\"b.wav\"/></messages>");
             return xml;
         }
 
@@ -83,7 +85,13 @@ namespace Tests
             {
                 app.ConnectUsb();
                 voiceMessages vm = app.Get<voiceMessages>("VM");
+                // Dotted degrees load under a culture with a decimal comma; b.wav has no prefix.
+                CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("ru-RU");
                 Assert.Equal("", vm.loadXML(VoiceXml(8000)));
+                Thread.CurrentThread.CurrentCulture = culture;
+                Assert.Equal(55.5f * 0.017453292F, vm.voiceMsgs[0].lat);
+                Assert.Equal(255, vm.voiceMsgs[1].prefix_id);
                 app.Press("btVMLoad");
                 Assert.Contains(app.Messages, m => m.Contains(app.Text("CompleteVoiceMessage")));
                 Assert.Equal(vm.bytes, SimulatedTracker.Voice.Take(vm.bytes.Count));

@@ -19,7 +19,7 @@ namespace ZENDEZA.Classes
         public bool update;
 
         public string description;
-        public double Version{ get { return GetVersion(); } }
+        public System.Version Version{ get { return GetVersion(); } }
 
         public List<byte> listByte;
         public string stringVersion;
@@ -64,25 +64,19 @@ namespace ZENDEZA.Classes
 
 
         /// <summary>
-        /// Turns stringVersion into a number using only its first two dot-separated parts, e.g.
-        /// "2.10.3" becomes 2.1, so "2.10" and "2.1" compare as equal. Parsing uses the ru-RU
-        /// culture, so the dot is swapped for a comma first.
+        /// Turns stringVersion into a version of its first two dot-separated parts, each a whole
+        /// number, e.g. "2.10.3" becomes 2.10, which ranks above 2.9.
         /// </summary>
-        public double GetVersion()
+        public System.Version GetVersion()
         {
-            double version = 1.3;
+            System.Version version = new System.Version(1, 3);
             string[] partOfString = this.stringVersion.Split(new char[] { '.' });
-            string resultString = this.stringVersion;
-            if (partOfString.Length > 1) 
-            {
-                resultString = partOfString[0] + "," + partOfString[1];
-            }
             
             // On a parse failure the parameter id is shown and the default 1.3 is returned, so
             // such a parameter is still filtered as if it were version 1.3.
             try
             {
-                version = Convert.ToDouble(resultString, new System.Globalization.CultureInfo("ru-RU"));
+                version = new System.Version(Convert.ToInt32(partOfString[0]), partOfString.Length > 1 ? Convert.ToInt32(partOfString[1]) : 0);
             }
             catch(Exception)
             {
@@ -93,9 +87,9 @@ namespace ZENDEZA.Classes
         }
 
         /// <summary>
-        /// True only when both the major and the minor part of the given version are at least those
-        /// of stringVersion, each compared on its own; "3.0" against "2.5" is false. Malformed text
-        /// gives false.
+        /// True when the given version is at least stringVersion: a larger major part, or the same
+        /// major part and a minor part at least as large; "3.0" against "2.5" is true. Malformed
+        /// text gives false.
         /// </summary>
         public bool MoreOrEqual (string version)
         {
@@ -104,7 +98,7 @@ namespace ZENDEZA.Classes
                 string[] actual_version = version.Split(new char[] { '.' });
                 string[] current_version = this.stringVersion.Split(new char[] { '.' });
 
-                if ((Convert.ToInt32(actual_version[0]) >= Convert.ToInt32(current_version[0])) && (Convert.ToInt32(actual_version[1]) >= Convert.ToInt32(current_version[1]))) return true;
+                if ((Convert.ToInt32(actual_version[0]) > Convert.ToInt32(current_version[0])) || ((Convert.ToInt32(actual_version[0]) == Convert.ToInt32(current_version[0])) && (Convert.ToInt32(actual_version[1]) >= Convert.ToInt32(current_version[1])))) return true;
             }
             catch(Exception)
             {

@@ -314,11 +314,11 @@ namespace ZENDEZA.Classes
             {
                 int p = 0;
                 p = Convert.ToInt32(data);
-                // Little-endian, four bytes. Example: 70000 -> 0x70, 0x11, 0x01, 0x00.
+                // Little-endian, four bytes. Example: 70000 -> 0x70, 0x11, 0x01, 0x00; -1 -> 0xFF x4.
                 paket.Add((byte)(p % 256));
-                paket.Add((byte)(p / 256));
-                paket.Add((byte)(p / 65536));
-                paket.Add((byte)(p / 16777216));
+                paket.Add((byte)(p >> 8));
+                paket.Add((byte)(p >> 16));
+                paket.Add((byte)(p >> 24));
             }
             if (fortConf.Find(id).type == "b" && fortConf.Find(id).len > 1)
             {

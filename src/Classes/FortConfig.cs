@@ -27,7 +27,7 @@ namespace ZENDEZA.Classes
         public bool IsEg {get{ if (GetPostfix() == "EG") return true;else return false ;}}        
 
         public List<ConfVar> paramList = new List<ConfVar>();
-        public double Version = 10.0;
+        public System.Version Version = new System.Version(10, 0);
         /// <summary>
         /// Ids of the emergency-call parameters removed by removeERAparams.
         /// </summary>
@@ -61,7 +61,8 @@ namespace ZENDEZA.Classes
         {
             try
             {
-                StreamReader file = new StreamReader(Application.StartupPath.ToString() + "\\var.txt");
+                using (StreamReader file = new StreamReader(Application.StartupPath.ToString() + "\\var.txt"))
+                {
                 int line = 0;
 
                 while (!file.EndOfStream)
@@ -85,6 +86,7 @@ namespace ZENDEZA.Classes
                     line++;
                 }
                 file.Close();
+                }
             }
             catch (Exception ex)
             {
@@ -102,7 +104,8 @@ namespace ZENDEZA.Classes
             List<ConfVar> paramList = new List<ConfVar>();
             try
             {
-                StreamReader file = new StreamReader(Application.StartupPath.ToString() + "\\var.txt");
+                using (StreamReader file = new StreamReader(Application.StartupPath.ToString() + "\\var.txt"))
+                {
                 int line = 0;
 
                 while (!file.EndOfStream)
@@ -139,6 +142,7 @@ namespace ZENDEZA.Classes
                     line++;
                 }
                 file.Close();
+                }
                 return paramList;
             }
             catch (Exception ex)
@@ -152,8 +156,8 @@ namespace ZENDEZA.Classes
 
 
         /// <summary>
-        /// Compares against VersionString, not the numeric Version field; both parts must be at
-        /// least as large for the result to be true.
+        /// Compares against VersionString, not the Version field: true for a larger major part, or
+        /// the same major part and a minor part at least as large.
         /// </summary>
         public bool MoreOrEqual (string version)
         {
@@ -162,7 +166,7 @@ namespace ZENDEZA.Classes
                 string[] actual_version = version.Split(new char[] { '.' });
                 string[] current_version = VersionString.Split(new char[] { '.' });
 
-                if ((Convert.ToInt32(actual_version[0]) >= Convert.ToInt32(current_version[0])) && (Convert.ToInt32(actual_version[1]) >= Convert.ToInt32(current_version[1]))) return true;
+                if ((Convert.ToInt32(actual_version[0]) > Convert.ToInt32(current_version[0])) || ((Convert.ToInt32(actual_version[0]) == Convert.ToInt32(current_version[0])) && (Convert.ToInt32(actual_version[1]) >= Convert.ToInt32(current_version[1])))) return true;
             }
             catch(Exception)
             {
