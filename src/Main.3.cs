@@ -77,6 +77,7 @@ namespace ZENDEZA
                 if (!this.fort.SerialPort.IsOpen)
                 {
                     MessageBox.Show(resources.GetString("CloseComPort", this.clt), resources.GetString("Warning", this.clt), MessageBoxButtons.OK);
+                    return;
                 }
                 this.fort.SetFortParam(index, text);
             }
@@ -95,6 +96,7 @@ namespace ZENDEZA
                 if (!this.fort.SerialPort.IsOpen)
                 {
                     MessageBox.Show(resources.GetString("CloseComPort", this.clt), resources.GetString("Warning", this.clt), MessageBoxButtons.OK);
+                    return;
                 }
                 this.fort.GetFortParam(index);
             }

@@ -732,10 +732,9 @@ namespace ZENDEZA
                         cbSmoothBaseSensorSetIndex(cbSmoothBaseSensor1, System.Convert.ToUInt16(confvar.Value));
                         break;
                     case 79:
-                        // This is integer division on a ushort before the value is widened, so the
-                        // fraction is dropped: 1250 gives 12, not 12.5. This differs from the
-                        // threshold cases above.
-                        nudSmoothNominal1.Value = (System.Convert.ToUInt16(confvar.Value)) / 100;
+                        // Hundredths of a volt, kept whole: 1250 gives 12.5, as in the threshold
+                        // cases above.
+                        nudSmoothNominal1.Value = System.Convert.ToDecimal(confvar.Value) / new decimal(100);
                         break;
                     case 80:
                         nudPorogHi2.Value = System.Convert.ToDecimal(confvar.Value) / new decimal(100);
@@ -750,7 +749,7 @@ namespace ZENDEZA
                         cbSmoothBaseSensorSetIndex(cbSmoothBaseSensor2, System.Convert.ToUInt16(confvar.Value));
                         break;
                     case 84:
-                        nudSmoothNominal2.Value = (System.Convert.ToUInt16(confvar.Value)) / 100;
+                        nudSmoothNominal2.Value = System.Convert.ToDecimal(confvar.Value) / new decimal(100);
                         break;
                     case 95:
                         // Integer division by 2 drops odd remainders, so 7 shows as 3.
@@ -1144,12 +1143,11 @@ namespace ZENDEZA
                         {
                             // On a bad value the field falls back to 5, is greyed to show it is a
                             // default, and confvar is changed too, so later uses see "5". The log
-                            // message is built after that change, so it reports "5" rather than
-                            // the bad original value.
+                            // line is written first, so it reports the bad original value.
+                            AddToLog($"SetControls() nudMISC2_SETTINGS.Value confvar.Value={confvar.Value}; {error.Message}");
                             confvar.Value = "5";
                             nudMISC2_SETTINGS.Value = 5;
                             nudMISC2_SETTINGS.ForeColor = Color.Gray;
-                            AddToLog($"SetControls() nudMISC2_SETTINGS.Value confvar.Value={confvar.Value}; {error.Message}");
                         }
                         break;
                     case 547:

@@ -659,7 +659,7 @@ namespace ZENDEZA
             temp = fortConf.Find(17);
             temp.Value = Convert.ToUInt16(cbHomeParking.Checked).ToString();
 
-            temp = fortConf.Find(DEBUG_STATE_SIZE);
+            temp = fortConf.Find(18);
             temp.Value = nudHomeParking.Value.ToString(new System.Globalization.CultureInfo("ru-RU")); ;
 
             temp = fortConf.Find(19);

@@ -268,7 +268,7 @@ namespace ZENDEZA
         private void tbPhone2_TextChanged(object sender, EventArgs e)
         {
             ComponentResourceManager resour = new ComponentResourceManager(typeof(RalvaVik.Strings));
-            string idx = resour.GetString("Subscriber") + " 2  ";
+            string idx = resour.GetString("Subscriber", clt) + " 2  ";
             this.cbPowerPhone2.Text = idx + this.tbPhone2.Text;
             this.cbBatPhone2.Text = idx + this.tbPhone2.Text;
              if (!String.IsNullOrEmpty(tbPhone2.Text))
@@ -282,7 +282,7 @@ namespace ZENDEZA
         private void tbPhone3_TextChanged(object sender, EventArgs e)
         {
             ComponentResourceManager resour = new ComponentResourceManager(typeof(RalvaVik.Strings));
-            string idx = resour.GetString("Subscriber") + " 3  ";
+            string idx = resour.GetString("Subscriber", clt) + " 3  ";
             this.cbPowerPhone3.Text = idx + this.tbPhone3.Text;
             this.cbBatPhone3.Text = idx + this.tbPhone3.Text;
             if (!String.IsNullOrEmpty(tbPhone3.Text))
@@ -296,7 +296,7 @@ namespace ZENDEZA
         private void tbPhone4_TextChanged(object sender, EventArgs e)
         {
             ComponentResourceManager resour = new ComponentResourceManager(typeof(RalvaVik.Strings));
-            string idx = resour.GetString("Subscriber") + " 4  ";
+            string idx = resour.GetString("Subscriber", clt) + " 4  ";
             this.cbPowerPhone4.Text = idx + this.tbPhone4.Text;
             this.cbBatPhone4.Text = idx + this.tbPhone4.Text;
             if (!String.IsNullOrEmpty(tbPhone4.Text))
@@ -310,7 +310,7 @@ namespace ZENDEZA
         private void tbPhone5_TextChanged(object sender, EventArgs e)
         {
             ComponentResourceManager resour = new ComponentResourceManager(typeof(RalvaVik.Strings));
-            string idx = resour.GetString("Subscriber") + " 5  ";
+            string idx = resour.GetString("Subscriber", clt) + " 5  ";
             this.cbPowerPhone5.Text = idx + this.tbPhone5.Text;
             this.cbBatPhone5.Text = idx + this.tbPhone5.Text;
             if (!String.IsNullOrEmpty(tbPhone5.Text))
@@ -336,7 +336,7 @@ namespace ZENDEZA
                 // Matching uses Contains on the serial string, so the text after '!' shown in the
                 // list is enough. However, a short or empty selection can match an unintended
                 // device.
-                if (usbRegistry.Device.Info.SerialString.Contains(serial))
+                if (usbRegistry.Device != null && usbRegistry.Device.Info.SerialString.Contains(serial))
                 {
                     MyUsbDevice = usbRegistry.Device;
                     break;
@@ -349,7 +349,7 @@ namespace ZENDEZA
             allDevices112 = allDevices112.FindAll(MyUsbFinder112);
             foreach (UsbRegistry usbRegistry in allDevices112)
             {
-                if (usbRegistry.Device.Info.SerialString.Contains(serial))
+                if (usbRegistry.Device != null && usbRegistry.Device.Info.SerialString.Contains(serial))
                 {
                     MyUsbDevice = usbRegistry.Device;
                     break;
@@ -575,8 +575,7 @@ namespace ZENDEZA
                 foreach (UsbRegistry usbRegistry in allDevices112)
                 {
                     tempstr = "";
-                    // Unlike the first loop, a null Device is not skipped here. In that case the
-                    // catch logs the error and the rest of the list is abandoned.
+                    if (usbRegistry.Device == null) continue;
                     devstr = usbRegistry.Device.Info.SerialString.Split('!');
                     if (devstr.Length < 2) tempstr = ""; else tempstr = devstr[1];
                     toolStripcbDivice.Items.Add(tempstr);
@@ -955,9 +954,11 @@ namespace ZENDEZA
 
         private void TCPPort_TextChanged(object sender, EventArgs e)
         {
-            // The port is saved on every keystroke. Convert throws on text that is not a number,
-            // such as an empty field while editing.
-            conf.TCPport = Convert.ToInt32(TCPPort.Text);
+            // The port is saved on every keystroke that leaves a number; an empty field or other
+            // text while editing is not saved.
+            int port;
+            if (!int.TryParse(TCPPort.Text, out port)) return;
+            conf.TCPport = port;
             conf.Save();
         }
 
@@ -1059,7 +1060,7 @@ namespace ZENDEZA
                 // array. The two only agree if the file does not change between the reads.
                 Crc32 crc32 = new Crc32();
 
-                FileStream fs = File.Open(FileName, FileMode.Open);
+                FileStream fs = File.OpenRead(FileName);
                 try
                 {
                     crc32.ComputeHash(fs);

@@ -720,6 +720,7 @@ namespace ZENDEZA
             System.Globalization.CultureInfo cInfo = new System.Globalization.CultureInfo("ru-RU");
             // clt is set first because the later resource lookups and message boxes use it.
             clt = cInfo;
+            Classes.Translate.SetCulture("ru-RU");
             ChangeLanguage("ru-RU", this, resources, cInfo);
             tssbLanguage.Image = toolStripMenuItem1.Image;
 

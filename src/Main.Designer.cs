@@ -901,7 +901,7 @@ namespace ZENDEZA
             0});
             this.nudASI15_TRESHOLD.Name = "nudASI15_TRESHOLD";
             this.nudASI15_TRESHOLD.Value = new decimal(new int[] {
-            DEBUG_STATE_SIZE,
+            18,
             0,
             0,
             65536});

@@ -46,6 +46,7 @@ namespace Tests
             {
                 using (App app = new App())
                 {
+                    app.Get<ToolStripTextBox>("TCPPort").Text = "";
                     app.Get<ToolStripTextBox>("TCPPort").Text = "16521";
                     app.Get<ToolStripMenuItem>("toolStripMenuItem2").PerformClick();
                 }

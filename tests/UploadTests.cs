@@ -33,7 +33,9 @@ namespace Tests
                 app.ConnectUsb();
                 app.Get<OpenFileDialog>("FWareOpenFileDialog").FileName = path;
                 app.Get<TextBox>("tbFile").Text = path;
-                app.Press("btnWriteFWarre");
+                // The file is open for reading in another program meanwhile.
+                using (new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.Read))
+                    app.Press("btnWriteFWarre");
                 Assert.Contains(app.Messages, m => m.Contains(app.Text("CompleteWriteSoft")));
                 Assert.Equal(file, SimulatedTracker.Firmware.Skip(8).Take(file.Length).ToArray());
             }
